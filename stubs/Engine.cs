@@ -34,6 +34,8 @@ namespace UnityEngine
 		public static void Step(float seconds)
 		{
 			running = true;
+			foreach (GameObject o in objects.ToList())
+				o.components.ForEach(c => c.placed = true);
 			Sync();
 			frame++;
 			now += seconds;
@@ -95,7 +97,8 @@ namespace UnityEngine
 
 		static List<Component> Live() => objects.SelectMany(o => o.components).Where(c => c.live).ToList();
 
-		/// <summary>Delivers Awake and OnEnable to what became active, and stops what became inactive.</summary>
+		/// <summary>Delivers Awake and OnEnable to what became active, and stops what became inactive.
+		/// What the host adds wakes at the next frame, once its fields are set.</summary>
 		internal static void Sync()
 		{
 			if (!running) return;
@@ -104,6 +107,7 @@ namespace UnityEngine
 				{
 					bool active = o.activeInHierarchy;
 					bool on = active && (!(c is Behaviour b) || b.enabled);
+					if (!c.placed) continue;
 					if (active && !c.awake)
 					{
 						c.awake = true;

@@ -64,7 +64,7 @@ namespace UnityEngine
 		public GameObject gameObject { get; internal set; }
 		public Transform transform => gameObject.transform;
 		public string tag { get => gameObject.tag; set => gameObject.tag = value; }
-		internal bool awake, live, started;
+		internal bool placed, awake, live, started;
 
 		public T GetComponent<T>() => gameObject.GetComponent<T>();
 		public Component GetComponent(string type) => gameObject.components.FirstOrDefault(c => c.GetType().Name == type);
