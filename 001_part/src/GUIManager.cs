@@ -669,6 +669,7 @@ public class GUIManager : MonoBehaviour {
 		// screen is enabled.
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_1_ep1";
+		Language_GamePlay.levelNumber = "1";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -678,6 +679,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_2_ep1";
+		Language_GamePlay.levelNumber = "2";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -687,6 +689,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_3_ep1";
+		Language_GamePlay.levelNumber = "3";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -696,6 +699,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_4_ep1";
+		Language_GamePlay.levelNumber = "4";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -705,6 +709,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_5_ep1";
+		Language_GamePlay.levelNumber = "5";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -714,6 +719,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_6_ep1";
+		Language_GamePlay.levelNumber = "6";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -723,6 +729,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_7_ep1";
+		Language_GamePlay.levelNumber = "7";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -732,6 +739,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_8_ep1";
+		Language_GamePlay.levelNumber = "8";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -741,6 +749,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_9_ep1";
+		Language_GamePlay.levelNumber = "9";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -750,6 +759,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_10_ep1";
+		Language_GamePlay.levelNumber = "10";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -759,6 +769,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_11_ep1";
+		Language_GamePlay.levelNumber = "11";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -768,6 +779,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_12_ep1";
+		Language_GamePlay.levelNumber = "12";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -777,6 +789,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_13_ep1";
+		Language_GamePlay.levelNumber = "13";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -786,6 +799,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_14_ep1";
+		Language_GamePlay.levelNumber = "14";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -795,6 +809,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_15_ep1";
+		Language_GamePlay.levelNumber = "15";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -804,6 +819,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_16_ep1";
+		Language_GamePlay.levelNumber = "16";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -813,6 +829,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_17_ep1";
+		Language_GamePlay.levelNumber = "17";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -822,6 +839,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_18_ep1";
+		Language_GamePlay.levelNumber = "18";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -831,6 +849,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_19_ep1";
+		Language_GamePlay.levelNumber = "19";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}
@@ -840,6 +859,7 @@ public class GUIManager : MonoBehaviour {
 		StartCoroutine (LoadScreen ());
 		StartCoroutine (LoadLevel ());
 		Loading.sceneName = "Level_20_ep1";
+		Language_GamePlay.levelNumber = "20";
 		GameObject.Find ("Music").GetComponent<AudioMusic>().StopMusic ();
 		GameObject.Find ("Sound").GetComponent<AudioSound>().Click ();
 	}

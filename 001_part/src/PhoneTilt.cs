@@ -60,7 +60,7 @@ public class PhoneTilt : MonoBehaviour
 
 			} 
 
-			if (xzState == 2) {
+			if (xzState == 0) {
 
 				transform.localRotation = Quaternion.Euler (0, -180, zRotation);
 
