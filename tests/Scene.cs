@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -23,6 +24,30 @@ public abstract class Scene : IDisposable
 	}
 
 	protected static T Add<T>(string name = "go", bool active = true) where T : Component, new() => Make(name, active).AddComponent<T>();
+
+	/// <summary>Fills the script's unset GameObject, Transform and Text fields with fresh objects named after them.</summary>
+	protected static T Wire<T>(T script)
+	{
+		foreach (FieldInfo f in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+			if (f.GetValue(script) == null)
+			{
+				if (f.FieldType == typeof(GameObject)) f.SetValue(script, Make(f.Name));
+				if (f.FieldType == typeof(Transform)) f.SetValue(script, Make(f.Name).transform);
+				if (f.FieldType == typeof(UnityEngine.UI.Text)) f.SetValue(script, Add<UnityEngine.UI.Text>(f.Name));
+			}
+		return script;
+	}
+
+	/// <summary>The objects named "Sound" and "Music" that the scripts look up.</summary>
+	protected static (AudioSource sound, AudioSource music) Audio()
+	{
+		AudioSound sound = Add<AudioSound>("Sound");
+		AudioMusic music = Add<AudioMusic>("Music");
+		sound.click = new AudioClip();
+		music.menuMusic = new AudioClip();
+		music.music_ep1 = new AudioClip();
+		return (sound.gameObject.AddComponent<AudioSource>(), music.gameObject.AddComponent<AudioSource>());
+	}
 
 	/// <summary>Runs frames of 1/50 s until that much game time has passed.</summary>
 	protected static void Run(float seconds)

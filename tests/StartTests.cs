@@ -47,4 +47,30 @@ public class StartTests : Scene
 		Run(0.2f);
 		Assert.Equal("Menu", Application.loadedLevelName);
 	}
+
+	[Theory]
+	[InlineData(1)]
+	[InlineData(0)]
+	public void MenuEntryShowsTheLoadScreenOfItsModeThenFadesInWithMusic(int startMode)
+	{
+		PlayerPrefs.SetInt("startMode", startMode);
+		PlayerPrefs.SetInt("saveMusic", 1);
+		AudioSource music = Audio().music;
+		StartMenu menu = Wire(Add<StartMenu>());
+		menu.screenFader_Loading.AddComponent<Image>();
+		ScreenFader fader = menu.screenFader_Loading.AddComponent<ScreenFader>();
+		fader.timeInterval = 0.5f;
+		menu.loadScreenStart.SetActive(false);
+		menu.loadScreenLevel.SetActive(false);
+		GameObject shown = startMode == 1 ? menu.loadScreenStart : menu.loadScreenLevel;
+		Run(0.02f);
+		Assert.True(shown.activeSelf);
+		Assert.False((startMode == 1 ? menu.loadScreenLevel : menu.loadScreenStart).activeSelf);
+		Assert.Equal(1, fader.state);
+		Assert.True(music.isPlaying);
+		Assert.Same(music.GetComponent<AudioMusic>().menuMusic, music.clip);
+		Run(0.5f);
+		Assert.Equal(0, fader.state);
+		Assert.False(shown.activeSelf);
+	}
 }
