@@ -60,6 +60,7 @@ namespace UnityEngine
 
 		public static Quaternion FromToRotation(Vector3 from, Vector3 to)
 		{
+			if (from.magnitude < 1e-6f || to.magnitude < 1e-6f) return identity;
 			N.Vector3 a = N.Vector3.Normalize(from.N), b = N.Vector3.Normalize(to.N), axis = N.Vector3.Cross(a, b);
 			float angle = (float)System.Math.Acos(Mathf.Clamp(N.Vector3.Dot(a, b), -1, 1));
 			if (axis.Length() < 1e-6f)
