@@ -12,6 +12,7 @@ public abstract class Scene : IDisposable
 	{
 		Engine.Reset();
 		GUIGamePlay.stopTime = false;
+		AccelerationHelper.Acceleration = Vector3.zero;
 	}
 
 	public void Dispose() => Engine.Reset();
