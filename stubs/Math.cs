@@ -18,7 +18,7 @@ namespace UnityEngine
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
 		public static Vector3 zero => new Vector3(0, 0, 0);
-		public static Vector3 one => new Vector3(1, 1, 1);
+		internal static Vector3 one => new Vector3(1, 1, 1);
 		public static Vector3 up => new Vector3(0, 1, 0);
 		public static Vector3 down => new Vector3(0, -1, 0);
 		public static Vector3 left => new Vector3(-1, 0, 0);
@@ -28,12 +28,11 @@ namespace UnityEngine
 
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-		public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
 		public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
 		public static Vector3 operator *(float d, Vector3 a) => a * d;
 		public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
 
-		public float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
+		internal float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
 		public Vector3 normalized => magnitude > 1e-5f ? this / magnitude : zero;
 
 		public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
@@ -50,7 +49,7 @@ namespace UnityEngine
 
 		Quaternion(N.Quaternion q) { this.q = q; }
 
-		public static Quaternion identity => new Quaternion(N.Quaternion.Identity);
+		internal static Quaternion identity => new Quaternion(N.Quaternion.Identity);
 
 		public static Quaternion Euler(float x, float y, float z) =>
 			new Quaternion(N.Quaternion.CreateFromYawPitchRoll(y * Mathf.Deg2Rad, x * Mathf.Deg2Rad, z * Mathf.Deg2Rad));

@@ -25,7 +25,7 @@ namespace UnityEngine
 		internal readonly List<Component> components = new List<Component>();
 
 		public bool activeSelf { get; private set; } = true;
-		public bool activeInHierarchy => activeSelf && !Engine.destroyed.Contains(this) && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+		internal bool activeInHierarchy => activeSelf && !Engine.destroyed.Contains(this) && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
 		public GameObject(string name)
 		{

@@ -171,7 +171,7 @@ public class LevelTests : Scene
 		Rigidbody body = controller.GetComponent<Rigidbody>();
 		Run(0.1f);
 		Assert.Equal(15, controller.moveSpeed);
-		Assert.Equal(0, body.angularVelocity.magnitude, 0.001);
+		Assert.Equal(0, Vector3.Distance(body.angularVelocity, Vector3.zero), 0.001);
 		Input.acceleration = new Vector3(0.1f, -0.995f, 0);
 		Run(0.1f);
 		Assert.Equal(0.085f, controller.h, 0.005);
