@@ -77,7 +77,7 @@ namespace DG.Tweening
 				float ahead = t + tween.lookAhead;
 				Vector3 dir = PointOnPath(points, tween.closed, tween.closed ? ahead % 1 : Math.Min(ahead, 1)) - target.position;
 				if (dir.magnitude > 1e-6f)
-					target.eulerAngles = new Vector3(-(float)Math.Asin(dir.normalized.y) * 57.29578f, (float)Math.Atan2(dir.x, dir.z) * 57.29578f, 0);
+					target.eulerAngles = new Vector3(-(float)Math.Asin(dir.normalized.y) * Mathf.Rad2Deg, (float)Math.Atan2(dir.x, dir.z) * Mathf.Rad2Deg, 0);
 			};
 			return Add(tween);
 		}
