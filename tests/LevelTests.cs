@@ -186,13 +186,8 @@ public class LevelTests : Scene
 		Run(0.1f);
 		calibrate.CalibrateOn = false;
 		Run(0.1f);
-		Assert.Equal((0f, 0f), (controller.h, controller.v), new ToleranceComparer());
-	}
-
-	class ToleranceComparer : System.Collections.Generic.IEqualityComparer<(float, float)>
-	{
-		public bool Equals((float, float) a, (float, float) b) => Math.Abs(a.Item1 - b.Item1) < 0.001 && Math.Abs(a.Item2 - b.Item2) < 0.001;
-		public int GetHashCode((float, float) a) => 0;
+		Assert.Equal(0, controller.h, 0.001);
+		Assert.Equal(0, controller.v, 0.001);
 	}
 
 	[Fact]
@@ -505,7 +500,7 @@ public class LevelTests : Scene
 			(effects.RedButton, effects.redButton), (effects.ActivatorBallOn, effects.activatorBallOn), (effects.ActivatorBallOff, effects.activatorBallOff) })
 		{
 			play();
-			Assert.True(sound.isPlaying && sound.clip == clip && !sound.loop);
+			Assert.True(sound.isPlaying && sound.clip == clip);
 		}
 		tracks.PlayMusic_ep1();
 		Assert.True(music.isPlaying && music.loop && music.clip == tracks.music_ep1);

@@ -19,7 +19,6 @@ public class AudioSound : MonoBehaviour {
 	{
 		if (PlayerPrefs.GetInt ("saveSound") != 0) {
 			GetComponent<AudioSource> ().clip = clip;
-			GetComponent<AudioSource> ().loop = false;
 			GetComponent<AudioSource> ().Play ();
 		}
 	}
