@@ -167,12 +167,12 @@ public class LevelTests : Scene
 	[Fact]
 	public void TiltRollsTheBallTowardItStrongerWithSensitivityAndCalibrationMakesThePoseNeutral()
 	{
-		var (controller, calibrate) = Tilt(new Vector3(0, -1, 0));
+		var (controller, calibrate) = Tilt(new Vector3(-0.1f, -0.995f, 0));
 		Rigidbody body = controller.GetComponent<Rigidbody>();
 		Run(0.1f);
 		Assert.Equal(15, controller.moveSpeed);
-		Assert.Equal(0, Vector3.Distance(body.angularVelocity, Vector3.zero), 0.001);
-		Input.acceleration = new Vector3(0.1f, -0.995f, 0);
+		Assert.True(Math.Abs(controller.h) < 0.001 && Math.Abs(controller.v) < 0.001);
+		Input.acceleration = new Vector3(0, -1, 0);
 		Run(0.1f);
 		Assert.Equal(0.085f, controller.h, 0.005);
 		Assert.True(body.angularVelocity.z < 0 && Math.Abs(body.angularVelocity.x) < 0.001);

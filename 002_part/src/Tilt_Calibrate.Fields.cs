@@ -5,7 +5,7 @@ public partial class Tilt_Calibrate {
 	public static float Start_Tilt_Z;
 	public static float Start_Tilt_X;
 	public float Internal_Tilt_Z;
-	// Set while the calibration button is held.
+	// Set in the Inspector.
 	public bool CalibrateOn;
 	Matrix4x4 calibrationMatrix;
 }

@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class Tilt_Calibrate : MonoBehaviour {
 	public void Start () {
+		AccelerationHelper.OnUpdate ();
 		CalibrateAccelerometer();
 	}
 	public void FixedUpdate () {
