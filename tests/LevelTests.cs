@@ -36,9 +36,8 @@ public class LevelTests : Scene
 		return fader;
 	}
 
-	StartLevel Level(int startMode)
+	StartLevel Level()
 	{
-		PlayerPrefs.SetInt("startMode", startMode);
 		PlayerPrefs.SetInt("saveMusic", 1);
 		LOD.activeLod = LODParticles.activeLod = false;
 		StartLevel level = Wire(Add<StartLevel>());
@@ -56,7 +55,7 @@ public class LevelTests : Scene
 	public void LevelEntryShowsTheStartScreenWithOrbitingCameraUntilTapStart()
 	{
 		AudioSource music = Audio().music;
-		StartLevel level = Level(0);
+		StartLevel level = Level();
 		Run(0.02f);
 		Assert.True(level.startCamera.activeSelf && level.startScreen.activeSelf && !level.gamePlayScreen.activeSelf);
 		Assert.Equal(1, level.screenFader_Main.GetComponent<ScreenFader>().state);
@@ -76,15 +75,47 @@ public class LevelTests : Scene
 		Assert.True(LOD.activeLod && LODParticles.activeLod);
 	}
 
+	/// <summary>The level's pause and finish panels' handler, with its inactive load screen.</summary>
+	static GUIGamePlay Panel()
+	{
+		GUIGamePlay panel = Wire(Add<GUIGamePlay>());
+		panel.loadScreen.SetActive(false);
+		panel.loadScreen.AddComponent<LoadScreen>().progressLine = Add<Image>().gameObject;
+		return panel;
+	}
+
 	[Fact]
-	public void RestartGoesStraightToGameplay()
+	public void RestartReloadsThePausedLevelStraightIntoGameplayAndMenuReturnsToTheMenu()
 	{
 		Audio();
-		StartLevel level = Level(1);
+		Loading.sceneName = "Level_3_ep1";
+		GUIGamePlay panel = Panel();
+		Run(0.02f);
+		panel.Pause();
+		panel.Restart();
+		Assert.False(GUIGamePlay.stopTime);
+		Assert.True(panel.loadScreen.activeSelf);
+		Run(0.02f);
+		Assert.Equal("Level_3_ep1", Application.requestedLevel);
+		Run(4.96f);
+		Assert.Null(Application.loadedLevelName);
+		Run(0.04f);
+		Assert.Equal("Level_3_ep1", Application.loadedLevelName);
+		StartLevel level = Level();
 		Run(0.02f);
 		Assert.True(level.gamePlayScreen.activeSelf && !level.startScreen.activeSelf);
 		Assert.Equal(2, level.screenFader_Restart.GetComponent<ScreenFader>().state);
 		Assert.True(LOD.activeLod && LODParticles.activeLod);
+
+		Panel().Menu();
+		Run(5.04f);
+		Assert.Equal("Menu", Application.loadedLevelName);
+		StartMenu menu = Wire(Add<StartMenu>());
+		Fader(menu.screenFader_Loading);
+		menu.loadScreenLevel.SetActive(false);
+		menu.loadScreenStart.SetActive(false);
+		Run(0.02f);
+		Assert.True(menu.loadScreenLevel.activeSelf && !menu.loadScreenStart.activeSelf);
 	}
 
 	[Fact]
@@ -193,7 +224,8 @@ public class LevelTests : Scene
 	[Fact]
 	public void JumpsLiftAndDetachTheBallAndCountAndSpeedPushesAlongTheTilt()
 	{
-		(Controller.jumpPower, Controller.jumpPowerForward) = (5, 10);
+		GUIGamePlay panel = Add<GUIGamePlay>();
+		(panel.jumpPower, panel.jumpPowerForward) = (5, 10);
 		var (controller, _) = Tilt(new Vector3(0, -1, 0));
 		Rigidbody body = controller.GetComponent<Rigidbody>();
 		controller.transform.parent = Make("Platform").transform;

@@ -6,9 +6,18 @@ public class GUIGamePlay : MonoBehaviour {
 	public static bool stopTime;
 	public static bool sound_Status;
 
+	// Handed on to Controller's statics.
+	public float jumpPower;
+	public float jumpPowerForward;
+
+	// Holds LoadScreen; shown by Restart and Menu.
+	public GameObject loadScreen;
+
 	void Start()
 	{
 		sound_Status = PlayerPrefs.GetInt ("saveSound") != 0;
+		Controller.jumpPower = jumpPower;
+		Controller.jumpPowerForward = jumpPowerForward;
 	}
 
 	public void Pause()
@@ -19,5 +28,24 @@ public class GUIGamePlay : MonoBehaviour {
 	public void Resume()
 	{
 		stopTime = false;
+	}
+
+	// Replays the level straight into gameplay: GUIManager set Loading.sceneName to it.
+	public void Restart()
+	{
+		Leave (1, Loading.sceneName);
+	}
+
+	public void Menu()
+	{
+		Leave (0, "Menu");
+	}
+
+	void Leave(int startMode, string sceneName)
+	{
+		PlayerPrefs.SetInt ("startMode", startMode);
+		LoadScreen.sceneName = sceneName;
+		stopTime = false;
+		loadScreen.SetActive (true);
 	}
 }
