@@ -258,10 +258,12 @@ public class LevelTests : Scene
 		Coin coin = Add<Coin>("Star");
 		coin.rotateSpeed = 90;
 		coin.ParticleStars = Add<ParticleSystem>("Stars");
-		foreach (Type t in new[] { typeof(LOD), typeof(MeshRenderer), typeof(MeshCollider), typeof(Halo) })
+		foreach (Type t in new[] { typeof(LOD), typeof(MeshRenderer), typeof(MeshFilter), typeof(MeshCollider), typeof(Halo) })
 			typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(t).Invoke(coin.gameObject, null);
 		PlayerPrefs.SetInt("starsCollected", 4);
+		PlayerPrefs.SetInt("RenderDistance", 3);
 		Run(1);
+		LOD.activeLod = true;
 		Assert.Equal(90, coin.transform.eulerAngles.y, 1);
 		GUIGamePlay.stopTime = true;
 		Run(1);
@@ -272,6 +274,7 @@ public class LevelTests : Scene
 		Assert.False(coin.GetComponent<MeshRenderer>().enabled || coin.GetComponent<MeshCollider>().enabled || coin.GetComponent<Halo>().enabled || coin.GetComponent<LOD>().enabled);
 		Assert.True(coin.ParticleStars.isPlaying);
 		Run(0.1f);
+		Assert.False(coin.GetComponent<MeshRenderer>().enabled);
 		Assert.NotNull(GameObject.Find("Star"));
 		Run(0.1f);
 		Assert.Null(GameObject.Find("Star"));

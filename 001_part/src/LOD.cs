@@ -66,7 +66,7 @@ public class LOD : MonoBehaviour
             renderDist = PlayerPrefs.GetInt("RenderDistance");
             distance = Vector3.Distance(playerGo.transform.position, transform.position);
 
-            if (activeLod == true)
+            if (activeLod == true && enabled)
             {
                 if (renderDist == 1)
                 {
