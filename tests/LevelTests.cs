@@ -38,7 +38,6 @@ public class LevelTests : Scene
 
 	StartLevel Level()
 	{
-		PlayerPrefs.SetInt("saveMusic", 1);
 		LOD.activeLod = LODParticles.activeLod = false;
 		StartLevel level = Wire(Add<StartLevel>());
 		Fader(level.screenFader_Main);
@@ -300,7 +299,6 @@ public class LevelTests : Scene
 	public void ButtonsCountTheFirstPressAndDriveTheirRoadBlockAndPlatform()
 	{
 		AudioSource sound = Audio().sound;
-		PlayerPrefs.SetInt("saveSound", 1);
 		Collider ball = Ball(new Vector3(9, 9, 9));
 		RedButton red = Wire(Add<RedButton>());
 		red.endMarker.position = Vector3.down;
@@ -526,6 +524,8 @@ public class LevelTests : Scene
 		AudioSound effects = sound.GetComponent<AudioSound>();
 		AudioMusic tracks = music.GetComponent<AudioMusic>();
 		(effects.clickBack, effects.redButton, effects.activatorBallOn, effects.activatorBallOff) = (new AudioClip(), new AudioClip(), new AudioClip(), new AudioClip());
+		PlayerPrefs.SetInt("saveSound", 0);
+		PlayerPrefs.SetInt("saveMusic", 0);
 		effects.Click();
 		tracks.PlayMenuMusic();
 		Assert.False(sound.isPlaying || music.isPlaying);

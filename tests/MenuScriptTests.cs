@@ -19,7 +19,6 @@ public class MenuScriptTests : Scene
 	public void LanguageSetsItsTextsFlagAndGroupsSavesItAndAwakeRestoresIt()
 	{
 		AudioSource sound = Audio().sound;
-		PlayerPrefs.SetInt("saveSound", 1);
 		Language language = Menu();
 		Run(0.02f);
 		language.DEU();

@@ -54,7 +54,6 @@ public class StartTests : Scene
 	public void MenuEntryShowsTheLoadScreenOfItsModeThenFadesInWithMusic(int startMode)
 	{
 		PlayerPrefs.SetInt("startMode", startMode);
-		PlayerPrefs.SetInt("saveMusic", 1);
 		AudioSource music = Audio().music;
 		StartMenu menu = Wire(Add<StartMenu>());
 		menu.screenFader_Loading.AddComponent<Image>();

@@ -16,7 +16,7 @@ public class AudioMusic : MonoBehaviour {
 	// Loops the clip, only while music is on: GUIManager.Toggle_Music saves "saveMusic".
 	void Play(AudioClip clip)
 	{
-		if (PlayerPrefs.GetInt ("saveMusic") != 0) {
+		if (PlayerPrefs.GetInt ("saveMusic", 1) != 0) {
 			GetComponent<AudioSource> ().clip = clip;
 			GetComponent<AudioSource> ().loop = true;
 			GetComponent<AudioSource> ().Play ();

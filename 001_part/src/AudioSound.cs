@@ -17,7 +17,7 @@ public class AudioSound : MonoBehaviour {
 	// Plays once, only while sound is on: GUIManager.Toggle_Sound saves "saveSound".
 	void Play(AudioClip clip)
 	{
-		if (PlayerPrefs.GetInt ("saveSound") != 0) {
+		if (PlayerPrefs.GetInt ("saveSound", 1) != 0) {
 			GetComponent<AudioSource> ().clip = clip;
 			GetComponent<AudioSource> ().Play ();
 		}

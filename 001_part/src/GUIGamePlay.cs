@@ -15,7 +15,7 @@ public class GUIGamePlay : MonoBehaviour {
 
 	void Start()
 	{
-		sound_Status = PlayerPrefs.GetInt ("saveSound") != 0;
+		sound_Status = PlayerPrefs.GetInt ("saveSound", 1) != 0;
 		Controller.jumpPower = jumpPower;
 		Controller.jumpPowerForward = jumpPowerForward;
 	}
