@@ -124,9 +124,10 @@ namespace UnityEngine
 		public static Color black => new Color(0, 0, 0, 1);
 		public static Color clear => new Color(0, 0, 0, 0);
 
-		public static bool operator ==(Color x, Color y) => x.r == y.r && x.g == y.g && x.b == y.b && x.a == y.a;
+		// Approximate, as the engine documents it; Equals is exact.
+		public static bool operator ==(Color x, Color y) => new N.Vector4(x.r - y.r, x.g - y.g, x.b - y.b, x.a - y.a).Length() < 1e-5f;
 		public static bool operator !=(Color x, Color y) => !(x == y);
-		public override bool Equals(object o) => o is Color c && this == c;
+		public override bool Equals(object o) => o is Color c && (r, g, b, a) == (c.r, c.g, c.b, c.a);
 		public override int GetHashCode() => (r, g, b, a).GetHashCode();
 	}
 

@@ -140,16 +140,18 @@ public class MenuScriptTests : Scene
 		Run(1);
 		Assert.Equal(0.8f, fader.GetComponent<Image>().color.a, 0.01);
 		fader.state = 0;
-		Run(1);
+		Run(3);
 		Assert.Equal(0, fader.GetComponent<Image>().color.a, 0.01);
+		Assert.False(fader.GetComponent<Image>().enabled);
 
 		ScreenFader entry = Add<ScreenFader>();
 		entry.gameObject.AddComponent<Image>();
 		(entry.state, entry.timeInterval) = (2, 0.5f);
 		Run(0.02f);
 		Assert.Equal(Color.black.a, entry.colorFade.a, 0.1);
-		Run(1);
+		Run(3);
 		Assert.Equal(0, entry.GetComponent<Image>().color.a, 0.01);
+		Assert.False(entry.GetComponent<Image>().enabled);
 		Assert.Equal((0f, 0f, 0f), (entry.colorFade.r, entry.colorFade.g, entry.colorFade.b));
 	}
 
