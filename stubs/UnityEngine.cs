@@ -305,12 +305,16 @@ namespace UnityEngine
 	{
 		public AudioClip clip;
 		public bool loop;
+		public bool playOnAwake = true;
 		bool playing;
 
 		public bool isPlaying => playing && enabled && gameObject.activeInHierarchy;
 
-		public void Play() => playing = enabled;
+		public void Play() => playing = enabled && clip != null;
 		public void Stop() => playing = false;
+
+		// Enabling a source starts its clip when playOnAwake is on.
+		void OnEnable() { if (playOnAwake && clip != null) playing = true; }
 	}
 
 	public class Camera : Behaviour

@@ -409,12 +409,11 @@ public class LevelTests : Scene
 	public void ActivatorHoldsAMovingBallAndLetsItGo(int sound)
 	{
 		AudioSource effects = Audio().sound;
-		effects.GetComponent<AudioSound>().activatorBallOn = new AudioClip();
 		PlayerPrefs.SetInt("saveSound", sound);
 		Add<GUIGamePlay>();
 		MoovingBall activator = Wire(Add<MoovingBall>());
 		AudioSource loop = activator.gameObject.AddComponent<AudioSource>();
-		loop.enabled = false;
+		(loop.enabled, loop.clip) = (false, new AudioClip());
 		(activator.activatorOn, activator.activatorOff) = (new Material(), new Material());
 		activator.mbPlatform.AddComponent<MeshRenderer>();
 		activator.pF.SetActive(false);
@@ -427,7 +426,7 @@ public class LevelTests : Scene
 		activator.gameObject.SendMessage("OnTriggerEnter", ball);
 		Assert.Same(activator.activatorOn, ball.GetComponent<Renderer>().material);
 		Assert.True(activator.pF.activeSelf && !activator.laser.activeSelf);
-		Assert.Equal(sound == 1, loop.enabled);
+		Assert.Equal(sound == 1, loop.isPlaying);
 		Assert.Equal(sound == 1, effects.isPlaying && effects.clip == effects.GetComponent<AudioSound>().activatorBallOn);
 		Run(1);
 		Assert.Equal(40, body.drag);
@@ -435,7 +434,7 @@ public class LevelTests : Scene
 		Assert.InRange(ball.transform.eulerAngles.y, 110, 130);
 		activator.gameObject.SendMessage("OnTriggerExit", ball);
 		Assert.Same(activator.activatorOff, ball.GetComponent<Renderer>().material);
-		Assert.True(!activator.pF.activeSelf && activator.laser.activeSelf && !loop.enabled);
+		Assert.True(!activator.pF.activeSelf && activator.laser.activeSelf && !loop.isPlaying);
 		Run(1.2f);
 		Assert.Equal(2, body.drag);
 	}
@@ -523,7 +522,6 @@ public class LevelTests : Scene
 		var (sound, music) = Audio();
 		AudioSound effects = sound.GetComponent<AudioSound>();
 		AudioMusic tracks = music.GetComponent<AudioMusic>();
-		(effects.clickBack, effects.redButton, effects.activatorBallOn, effects.activatorBallOff) = (new AudioClip(), new AudioClip(), new AudioClip(), new AudioClip());
 		PlayerPrefs.SetInt("saveSound", 0);
 		PlayerPrefs.SetInt("saveMusic", 0);
 		effects.Click();

@@ -39,12 +39,12 @@ public abstract class Scene : IDisposable
 		return script;
 	}
 
-	/// <summary>The objects named "Sound" and "Music" that the scripts look up.</summary>
+	/// <summary>The objects named "Sound" and "Music" that the scripts look up, each sound with its clip.</summary>
 	protected static (AudioSource sound, AudioSource music) Audio()
 	{
 		AudioSound sound = Add<AudioSound>("Sound");
 		AudioMusic music = Add<AudioMusic>("Music");
-		sound.click = new AudioClip();
+		(sound.click, sound.clickBack, sound.redButton, sound.activatorBallOn, sound.activatorBallOff) = (new AudioClip(), new AudioClip(), new AudioClip(), new AudioClip(), new AudioClip());
 		music.menuMusic = new AudioClip();
 		music.music_ep1 = new AudioClip();
 		return (sound.gameObject.AddComponent<AudioSource>(), music.gameObject.AddComponent<AudioSource>());
