@@ -79,7 +79,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			objects.Clear(); destroyed.Clear(); destroys.Clear(); loads.Clear(); routines.Clear();
-			PlayerPrefs.values.Clear(); Input.buttons.Clear(); Input.keysUp.Clear(); Input.acceleration = Vector3.zero;
+			PlayerPrefs.values.Clear(); Input.keysUp.Clear(); Input.acceleration = Vector3.zero;
 			Application.requestedLevel = Application.loadedLevelName = Application.openedURL = null;
 			Application.quit = false;
 			DG.Tweening.DOTween.tweens.Clear();

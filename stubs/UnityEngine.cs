@@ -161,20 +161,14 @@ namespace UnityEngine
 
 	public static class Input
 	{
-		internal static readonly HashSet<string> buttons = new HashSet<string>();
 		internal static readonly HashSet<KeyCode> keysUp = new HashSet<KeyCode>();
 
 		/// <summary>Host side: the device's reading, as the accelerometer would give it.</summary>
 		public static Vector3 acceleration { get; set; }
 
-		public static bool GetButton(string buttonName) => buttons.Contains(buttonName);
+		// The device has no virtual buttons here: none is ever held.
+		public static bool GetButton(string buttonName) => false;
 		public static bool GetKeyUp(KeyCode key) => keysUp.Contains(key);
-
-		/// <summary>Host side: a virtual button held or let go.</summary>
-		public static void SetButton(string buttonName, bool held)
-		{
-			if (held) buttons.Add(buttonName); else buttons.Remove(buttonName);
-		}
 
 		/// <summary>Host side: the key is released during the next frame.</summary>
 		public static void ReleaseKey(KeyCode key) => keysUp.Add(key);
