@@ -306,6 +306,7 @@ public class LevelTests : Scene
 		block.button = red.gameObject;
 		block.endMarker.position = new Vector3(0, 6, 0);
 		RedButon2 red2 = Wire(Add<RedButon2>());
+		red2.endMarker.position = new Vector3(5, -1, 0);
 		Platform platform = red2.platform.AddComponent<Platform>();
 		(platform.speed, platform.targetPosition) = (1, Make("Target").transform);
 		platform.targetPosition.position = new Vector3(10, 0, 0);
@@ -323,7 +324,7 @@ public class LevelTests : Scene
 		Run(0.5f);
 		Assert.True(red.greenLight.activeSelf && !red.redLight.activeSelf && red2.greenLight.activeSelf);
 		Near(Vector3.down, red.redButton.transform.position);
-		Near(Vector3.down * 0, red2.redButton.transform.position - red2.endMarker.position);
+		Near(red2.endMarker.position, red2.redButton.transform.position);
 		Assert.True(platform.enabled);
 		Assert.InRange(platform.transform.position.x, 0.4, 0.6);
 		Near(new Vector3(0, 0.52f, 0), block.cylinder.transform.position, 0.05);
@@ -439,17 +440,26 @@ public class LevelTests : Scene
 		Assert.Equal(2, body.drag);
 	}
 
+	/// <summary>Runs that much game time and gives the waypoints passed, in order.</summary>
+	static int[] Passed(Transform mover, Vector3[] waypoints, float seconds)
+	{
+		var passed = new System.Collections.Generic.List<int>();
+		for (int i = 0; i < Math.Round(seconds * 50); i++)
+		{
+			Engine.Step(0.02f);
+			int near = Array.FindIndex(waypoints, w => Vector3.Distance(w, mover.position) < 1);
+			if (near >= 0 && (passed.Count == 0 || passed[^1] != near))
+				passed.Add(near);
+		}
+		return passed.ToArray();
+	}
+
 	[Fact]
 	public void PathsLoopAlongTheirClosedPathAndThrowCarriesTheBallOnce()
 	{
 		Paths path = Add<Paths>();
 		path.target = Make("Flyer").transform;
-		Run(2);
-		Near(new Vector3(4, 6, 14), path.target.position);
-		Run(2);
-		Near(Vector3.zero, path.target.position);
-		Run(2);
-		Near(new Vector3(4, 6, 14), path.target.position);
+		Assert.Equal(new[] { 0, 1, 2, 3, 4, 0, 1, 2, 3, 4 }, Passed(path.target, path.waypoints, 8.3f));
 
 		Collider ball = Ball(Vector3.zero);
 		Throw toss = Add<Throw>();
@@ -457,14 +467,8 @@ public class LevelTests : Scene
 		toss.waypoints = new Vector3[3];
 		toss.points = new[] { Make("p0"), Make("p1"), Make("p2") };
 		for (int i = 0; i < 3; i++)
-			toss.points[i].transform.position = new Vector3(i + 1, 5, 0);
-		Run(0.5f);
-		Near(new Vector3(3, 5, 0), ball.transform.position);
-		Run(0.5f);
-		Near(new Vector3(2, 5, 0), ball.transform.position);
-		Run(1);
-		Near(Vector3.zero, ball.transform.position);
-		Run(1);
+			toss.points[i].transform.position = new Vector3(4 * i + 4, 5, 0);
+		Assert.Equal(new[] { 0, 1, 2 }, Passed(ball.transform, toss.waypoints, 4));
 		Near(Vector3.zero, ball.transform.position);
 	}
 

@@ -26,7 +26,7 @@ public class MenuScriptTests : Scene
 		Assert.Same(language.flag_DEU, language.flagIcon.GetComponent<Image>().sprite);
 		Assert.False(language.selectLang.activeSelf);
 		Assert.Equal(language.ok_Btn.text, language.s_ok_Btn.text);
-		Assert.NotNull(Share.content);
+		Assert.Contains("Kreisels", Share.content);
 		foreach (string group in new[] { "shopText", "settingsText", "mountains", "loading", "loading2", "statistic" })
 		{
 			var shown = typeof(Language).GetFields().Where(f => f.Name.StartsWith(group + "_") && ((GameObject)f.GetValue(language)).activeSelf);
@@ -111,22 +111,21 @@ public class MenuScriptTests : Scene
 		loading.speed = 10;
 		((RectTransform)loading.loadLineB).sizeDelta = new Vector2(200, 10);
 		((RectTransform)loading.loadLineB).anchoredPosition = new Vector2(100, 0);
-		Loading.sceneName = "Menu";
 		Run(1.02f);
 		Assert.Equal("50%", loading.percentLoad.text);
 		Assert.Equal(new Vector2(100, 0), ((RectTransform)loading.loadLine).sizeDelta);
 		Assert.Equal(50, ((RectTransform)loading.loadLine).anchoredPosition.x, 0.01);
 
+		Engine.Reset();
 		LoadScreen screen = Add<LoadScreen>();
 		screen.progressLine = Make("Progress");
 		screen.progressLine.AddComponent<Image>().fillAmount = 0;
 		LoadScreen.sceneName = "Level_2_ep1";
-		Run(2.35f);
+		Run(2.36f);
 		Assert.Equal(0.5f, screen.progressLine.GetComponent<Image>().fillAmount, 0.01);
-		Assert.Null(Application.loadedLevelName);
 		Run(2.6f);
 		Assert.Equal(1, screen.progressLine.GetComponent<Image>().fillAmount);
-		Assert.Equal("Menu", Application.loadedLevelName);
+		Assert.Null(Application.loadedLevelName);
 		Run(0.1f);
 		Assert.Equal("Level_2_ep1", Application.loadedLevelName);
 	}

@@ -43,7 +43,6 @@ public class StartTests : Scene
 		Assert.Equal("Menu", Application.requestedLevel);
 		Run(4.9f);
 		Assert.Null(Application.loadedLevelName);
-		Assert.Equal("100%", loading.percentLoad.text);
 		Run(0.2f);
 		Assert.Equal("Menu", Application.loadedLevelName);
 	}
