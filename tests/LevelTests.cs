@@ -212,6 +212,13 @@ public class LevelTests : Scene
 		Input.acceleration = new Vector3(0, -0.8f, -0.6f);
 		Run(0.1f);
 		Assert.Equal(0.32f, controller.v);
+		body.angularVelocity = Vector3.zero;
+		for (int i = 0; i < 20; i++)
+			Engine.Step(0.005f);
+		float manyFrames = body.angularVelocity.x;
+		body.angularVelocity = Vector3.zero;
+		Engine.Step(0.1f);
+		Assert.Equal(manyFrames, body.angularVelocity.x, 0.01);
 		calibrate.CalibrateOn = true;
 		Run(0.1f);
 		calibrate.CalibrateOn = false;

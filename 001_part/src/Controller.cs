@@ -39,8 +39,8 @@ public class Controller : MonoBehaviour
         thisRigidbody = GetComponent<Rigidbody>();
     }
 
-    // Update is called once per frame
-    void Update()
+    // Called once per physics step, so the torque does not depend on the frame rate
+    void FixedUpdate()
     {
 
         // Calibrated tilt × 1.7 × the sensitivity slider clamped to 0.3–0.9. For example, tilt 0.2
@@ -80,8 +80,8 @@ public class Controller : MonoBehaviour
             thisRigidbody.AddForce(move * moveSpeed);
         }
 
-        // Rewritten every frame: slider 0 gives 6 and 1 gives 15. The Speed trigger values last
-        // only until the next Update.
+        // Rewritten every step: slider 0 gives 6 and 1 gives 15. The Speed trigger values last
+        // only until the next step.
         moveSpeed = (9 * speed_Slider.GetComponent<Slider>().value + 6);
 
         jumping = PlayerPrefs.GetFloat("jumping");
@@ -95,7 +95,7 @@ public class Controller : MonoBehaviour
         thisRigidbody.AddForce(Vector3.up * jumpPower, ForceMode.Impulse);
         thisRigidbody.AddForce(move * jumpPowerForward, ForceMode.Impulse);
 
-        // Each jump adds 0.5 to the saved total. Update reloads it every frame.
+        // Each jump adds 0.5 to the saved total. FixedUpdate reloads it every step.
         jumping += 0.5f;
         PlayerPrefs.SetFloat("jumping", jumping);
 
