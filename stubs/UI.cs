@@ -49,6 +49,9 @@ namespace UnityEngine.UI
 		public bool IsActive() => enabled && gameObject.activeInHierarchy;
 
 		public virtual void ModifyMesh(Mesh mesh) { }
+
+		/// <summary>What a canvas rebuild calls; the engine's shadow drawing is not stood in.</summary>
+		public virtual void ModifyMesh(VertexHelper vh) { }
 	}
 
 	public class VertexHelper : IDisposable

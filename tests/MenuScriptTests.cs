@@ -218,5 +218,11 @@ public class MenuScriptTests : Scene
 		shadow.useGraphicAlpha = false;
 		shadow.ModifyMesh(mesh);
 		Assert.Equal(200, mesh.colors32[1].a);
+		using (VertexHelper rebuild = new VertexHelper(mesh))
+		{
+			((Shadow)shadow).ModifyMesh(rebuild);
+			rebuild.FillMesh(mesh);
+		}
+		Assert.Equal(16, mesh.vertices.Length);
 	}
 }

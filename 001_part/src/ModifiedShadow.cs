@@ -47,7 +47,7 @@ public class ModifiedShadow : Shadow
 		}
 	}
 
-	public void ModifyMesh(VertexHelper vh)
+	public override void ModifyMesh(VertexHelper vh)
 	{
 		if (!IsActive())
 			return;
