@@ -38,6 +38,8 @@ namespace UnityEngine
 		public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
 		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => a + (b - a) * Mathf.Clamp(t, 0, 1);
+		public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDelta) =>
+			Distance(current, target) <= maxDelta ? target : current + (target - current).normalized * maxDelta;
 
 		internal N.Vector3 N => new N.Vector3(x, y, z);
 		internal static Vector3 From(N.Vector3 v) => new Vector3(v.X, v.Y, v.Z);

@@ -344,10 +344,14 @@ public class LevelTests : Scene
 		Platform platform = Add<Platform>();
 		(platform.speed, platform.waitTime, platform.targetPosition) = (1, 0.5f, Make("Target").transform);
 		platform.targetPosition.position = new Vector3(2, 0, 0);
+		Platform fast = Add<Platform>();
+		(fast.speed, fast.waitTime, fast.targetPosition) = (10, 5, Make("Far").transform);
+		fast.targetPosition.position = new Vector3(2.1f, 0, 0);
 		Run(0.02f);
 		platform.gameObject.SendMessage("OnTriggerStay", ball);
 		Run(2.1f);
 		Near(new Vector3(2, 0, 0), platform.transform.position);
+		Near(new Vector3(2.1f, 0, 0), fast.transform.position);
 		Near(new Vector3(1.98f, 1, 0), ball.transform.position);
 		platform.gameObject.SendMessage("OnTriggerExit", ball);
 		Assert.Null(ball.transform.parent);

@@ -47,8 +47,8 @@ public class Platform : MonoBehaviour
             {
                 targetPos = defaultPosition;
             }
-            // Moves at a constant speed units per second toward the current goal.
-            transform.position += (targetPos - transform.position).normalized * Time.deltaTime * speed;
+            // Moves at a constant speed units per second toward the current goal, never past it.
+            transform.position = Vector3.MoveTowards(transform.position, targetPos, Time.deltaTime * speed);
             // Within 0.035 units it snaps onto the goal, flips direction and pauses for waitTime;
             // Update returns early while wait is set.
             if (Vector3.Distance(transform.position, targetPos) < 0.035f)
