@@ -12,8 +12,8 @@ public class Barrel : MonoBehaviour {
 
 	void Update()
 	{
-		// Re-read every frame, so an increment builds on the saved total, including writes from
-		// other barrels.
+		// Re-read every frame. Each explosion below also reads the saved total afresh, so two
+		// barrels set off in one step both count.
 		explosions = PlayerPrefs.GetInt ("explosions");
 	}
 
@@ -23,7 +23,7 @@ public class Barrel : MonoBehaviour {
 			detonator.SetActive (true);
 			barrel.SetActive (false);
 
-			explosions++;
+			explosions = PlayerPrefs.GetInt ("explosions") + 1;
 			PlayerPrefs.SetInt ("explosions", explosions);
 		}
 
@@ -32,7 +32,7 @@ public class Barrel : MonoBehaviour {
 			detonator.SetActive (true);
 			barrel.SetActive (false);
 
-			explosions++;
+			explosions = PlayerPrefs.GetInt ("explosions") + 1;
 			PlayerPrefs.SetInt ("explosions", explosions);
 		}
 

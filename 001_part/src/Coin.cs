@@ -13,8 +13,8 @@ public class Coin : MonoBehaviour
 		if (!GUIGamePlay.stopTime) {
 			transform.eulerAngles += Vector3.up * rotateSpeed * Time.deltaTime;
 
-			// The saved count refreshes only while time runs. The pickup below adds to the last
-			// value read.
+			// The saved count refreshes only while time runs. The pickup below reads it afresh, so
+			// two stars picked up in one step both count.
 			starsCollected = PlayerPrefs.GetInt ("starsCollected");
 		}
 	}
@@ -30,7 +30,7 @@ public class Coin : MonoBehaviour
 			Behaviour Halo = (Behaviour)GetComponent ("Halo");
 			Halo.enabled = false;
 
-			starsCollected ++;
+			starsCollected = PlayerPrefs.GetInt ("starsCollected") + 1;
 			PlayerPrefs.SetInt ("starsCollected", starsCollected);
 
 			ParticleStars.Play ();
