@@ -31,9 +31,9 @@ public class RedButon2 : MonoBehaviour {
             if (buttonState == 0)
             {
 
-                // buttons is reloaded from PlayerPrefs every Update, so this adds to the total
-                // saved under "buttons".
-                buttons++;
+                // Read afresh, so this adds to the total saved under "buttons", also when another
+                // button was pressed in the same step.
+                buttons = PlayerPrefs.GetFloat("buttons") + 1;
                 PlayerPrefs.SetFloat("buttons", buttons);
 
 

@@ -28,9 +28,9 @@ public class RedButton : MonoBehaviour {
             if(buttonState == 0)
             {
 
-                // buttons is reloaded from PlayerPrefs every Update, so this adds to the saved
-                // total.
-                buttons++;
+                // Read afresh, so this adds to the saved total, also when another button was
+                // pressed in the same step.
+                buttons = PlayerPrefs.GetFloat("buttons") + 1;
                 PlayerPrefs.SetFloat("buttons", buttons);
 
 
