@@ -1034,9 +1034,9 @@ public class Language_GamePlay : MonoBehaviour {
 		lang_Btn.text = "lang.";
 		s_Lang_Btn.text = lang_Btn.text;
 
-		quality.text = "Qualität";
-		renderDisatnce.text = "Abstand render";
-		resolution.text = "Auflösung";
+		quality.text = "Qualité";
+		renderDisatnce.text = "Distance de rendu";
+		resolution.text = "Résolution";
 
 		numberLevel.text = "n i v e a u " + levelNumber + " ";
 		episodeName.text = episode_FRA;
