@@ -224,7 +224,9 @@ public class Language : MonoBehaviour {
 				POR ();
 			}
 	}
+	bool started;
 	void Start () {
+		started = true;
 	}
 
 	/// <summary>
@@ -814,7 +816,7 @@ public class Language : MonoBehaviour {
 	}
 		/// <summary>
 		/// Applies Italian with code "ita" and flag_ITA. Unlike the other nine methods, it also
-		/// plays the click sound itself.
+		/// plays the click sound itself when the player picks it.
 		/// </summary>
 		public void ITA(){
 			// Must equal the "ita" literal that Awake checks.
@@ -822,10 +824,9 @@ public class Language : MonoBehaviour {
 			PlayerPrefs.SetString ("saveLang", lang);
 			selectLang.SetActive(false);
 			flagIcon.GetComponent<Image> ().sprite = flag_ITA;
-			// This click also runs when Awake restores Italian at startup. So an active object
-			// named Sound with AudioSound must already exist during Awake, or the method throws
-			// before Share.content and all the labels below are set.
-			GameObject.Find ("Sound").GetComponent<AudioSound> ().Click ();
+			// Awake's restore runs before Start, so it plays no click and needs no Sound object.
+			if (started)
+				GameObject.Find ("Sound").GetComponent<AudioSound> ().Click ();
 		Share.content = "BasketRoll 3D - Sentire il piacere di controllo della palla utilizzando giroscopio AppStore: https://appstore.example/app/basketroll-3d GooglePlay: https://play.example/store/apps/details?id=com.example.basketroll";
 
 			//shop
