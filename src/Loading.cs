@@ -33,16 +33,16 @@ public class Loading : MonoBehaviour
 	void Update()
 	{
 		// Built before MoveTowards runs, so each frame applies the previous frame's width and x.
-		Vector2 loadLineA = new Vector2 (a_sizeX, sizeY);
-		Vector2 loadLineB = new Vector2 (a_posX, posY);
+		Vector2 lineSize = new Vector2 (a_sizeX, sizeY);
+		Vector2 linePosition = new Vector2 (a_posX, posY);
 
 		percentLoad.text = percent.ToString () + "%";
 
 		a_sizeX = Mathf.MoveTowards (a_sizeX, b_sizeX, Time.deltaTime * timeScale);
 		a_posX = Mathf.MoveTowards (a_posX, b_posX, Time.deltaTime * timeScale/2);
 
-		loadLine.GetComponent<RectTransform> ().sizeDelta = loadLineA;
-		loadLine.GetComponent<RectTransform> ().anchoredPosition = loadLineB;
+		loadLine.GetComponent<RectTransform> ().sizeDelta = lineSize;
+		loadLine.GetComponent<RectTransform> ().anchoredPosition = linePosition;
 
 		// Percent is the share of the way from loadLine's width to loadLineB's width. For example,
 		// start 100, target 500 and current 300 give 200 / 4 = 50. The two widths must differ.

@@ -13,10 +13,10 @@ public class ModifiedShadow : Shadow
 	{
 		UIVertex vt;
 		// Capacity grows once here rather than on each Add.
-		var neededCpacity = verts.Count + end - start;
+		var neededCapacity = verts.Count + end - start;
 
-		if (verts.Capacity < neededCpacity)
-			verts.Capacity = neededCpacity;
+		if (verts.Capacity < neededCapacity)
+			verts.Capacity = neededCapacity;
 
 		for (int i = start; i < end; ++i)
 		{
